@@ -1,0 +1,207 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Back_colour
+{
+    public partial class Form1
+    {
+        public Form1()
+        {
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            {
+                var withBlock = ListBox1.Items;
+                withBlock.Add("Red");
+                withBlock.Add("blue");
+                withBlock.Add("green");
+                withBlock.Add("yellow");
+                withBlock.Add("orange");
+                withBlock.Add("pink");
+                withBlock.Add("brown");
+                withBlock.Add("black");
+            }
+
+            {
+                var withBlock = ListBox2.Items;
+                withBlock.Add("a");
+                withBlock.Add("b");
+                withBlock.Add("c");
+                withBlock.Add("d");
+                withBlock.Add("e");
+                withBlock.Add("f");
+                withBlock.Add("g");
+                withBlock.Add("h");
+                withBlock.Add("i");
+                withBlock.Add("j");
+                withBlock.Add("k");
+            }
+        }
+
+        private string colour;
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            colour = TextBox1.Text;
+            BackgroundImage = null;
+            if ((colour ?? "") == "")
+            {
+                Interaction.MsgBox("You have written nothing.", MsgBoxStyle.Critical, "What a MORON!?!");
+            }
+            else
+            {
+                try
+                {
+                    BackColor = Color.FromName(colour);
+                }
+                catch (Exception ex)
+                {
+                    Interaction.MsgBox("Sorry can't show it!\r\nYou must have written wrong?", MsgBoxStyle.Critical, "Don't u know colours");
+                }
+                finally
+                {
+                    Interaction.MsgBox("Isn't it fun?\r\n                                               \r\nHey,it should be.", MsgBoxStyle.Information, "Try again!");
+                }
+            }
+        }
+
+        private void ListBox1_DoubleClick(object sender, EventArgs e)
+        {
+            TextBox1.Text = Conversions.ToString(ListBox1.SelectedItem);
+        }
+
+        private string colour2;
+        private void ListBox2_DoubleClick(object sender, EventArgs e)
+        {
+            colour2 = Conversions.ToString(ListBox2.SelectedItem);
+            if ((colour2 ?? "") == "a")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.a;
+            }
+            else if ((colour2 ?? "") == "b")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.b;
+            }
+            else if ((colour2 ?? "") == "c")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.c;
+            }
+            else if ((colour2 ?? "") == "d")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.d;
+            }
+            else if ((colour2 ?? "") == "e")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.e;
+            }
+            else if ((colour2 ?? "") == "f")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.f;
+            }
+            else if ((colour2 ?? "") == "g")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.g;
+            }
+            else if ((colour2 ?? "") == "h")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.h;
+            }
+            else if ((colour2 ?? "") == "i")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.i;
+            }
+            else if ((colour2 ?? "") == "j")
+            {
+                BackgroundImage = Back_colour.My.Resources.Resources.j;
+            }
+            else
+            {
+                colour2 = "k";
+                BackgroundImage = Back_colour.My.Resources.Resources.k;
+            }
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                BackColor = ColorDialog1.Color;
+                BackgroundImage = null;
+            }
+        }
+
+        private void Button2_MouseEnter(object sender, EventArgs e)
+        {
+            Button2.Text = "Manually change the colour?";
+        }
+
+        private void Button2_MouseLeave(object sender, EventArgs e)
+        {
+            Button2.Text = "Colour";
+        }
+
+        private void Button1_MouseEnter(object sender, EventArgs e)
+        {
+            Button1.Text = "Show it now";
+        }
+
+        private void Button1_MouseLeave(object sender, EventArgs e)
+        {
+            Button1.Text = "Show";
+        }
+
+        private void RadioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (CheckBox2.Checked)
+                AllowTransparency = true;
+        }
+
+        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            Timer1.Enabled = CheckBox1.Checked;
+            ProgressBar1.Visible = CheckBox1.Checked;
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (ProgressBar1.Value < ProgressBar1.Maximum)
+            {
+                ProgressBar1.Increment(ProgressBar1.Step);
+            }
+            else
+            {
+                ProgressBar1.Value = ProgressBar1.Minimum;
+            }
+        }
+
+        private int opacit;
+        private void TrackBar1_Scroll(object sender, EventArgs e)
+        {
+            Label2.Text = Conversions.ToString(TrackBar1.Value);
+            opacit = TrackBar1.Value;
+            if (CheckBox2.Checked)
+                Opacity = opacit / 10d;
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    BackgroundImage = Image.FromFile(OpenFileDialog1.FileName.ToString());
+                }
+                catch (Exception ex)
+                {
+                    var error = ex;
+                    Interaction.MsgBox(error.Message);
+                }
+            }
+        }
+    }
+}
