@@ -62,7 +62,7 @@ namespace Back_colour.Tests
         }
 
         // Does the action while a timer, ticking inside the modal loop, hands each dialog that it opens to answer,
-        // and gives back the texts of the message boxes, which it closes.
+        // and gives back the texts of the message boxes (Mono's MessageBoxForm keeps it in msgbox_text), which it closes.
         private static List<string> Answering(Action action, Action<Form> answer = null)
         {
             var messages = new List<string>();
