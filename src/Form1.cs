@@ -48,6 +48,7 @@ namespace Back_colour
         private void Button1_Click(object sender, EventArgs e)
         {
             colour = TextBox1.Text;
+            BackgroundImage?.Dispose();
             BackgroundImage = null;
             if ((colour ?? "") == "")
             {
@@ -79,6 +80,7 @@ namespace Back_colour
         private void ListBox2_DoubleClick(object sender, EventArgs e)
         {
             colour2 = Conversions.ToString(ListBox2.SelectedItem);
+            BackgroundImage?.Dispose();
             if ((colour2 ?? "") == "a")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.a;
@@ -131,6 +133,7 @@ namespace Back_colour
             if (ColorDialog1.ShowDialog() == DialogResult.OK)
             {
                 BackColor = ColorDialog1.Color;
+                BackgroundImage?.Dispose();
                 BackgroundImage = null;
             }
         }
@@ -194,7 +197,9 @@ namespace Back_colour
             {
                 try
                 {
-                    BackgroundImage = Image.FromFile(OpenFileDialog1.FileName.ToString());
+                    var image = Image.FromFile(OpenFileDialog1.FileName.ToString());
+                    BackgroundImage?.Dispose();
+                    BackgroundImage = image;
                 }
                 catch (Exception ex)
                 {
