@@ -76,54 +76,54 @@ namespace Back_colour
             TextBox1.Text = Conversions.ToString(ListBox1.SelectedItem);
         }
 
-        private string colour2;
+        private string picture;
         private void ListBox2_DoubleClick(object sender, EventArgs e)
         {
-            colour2 = Conversions.ToString(ListBox2.SelectedItem);
+            picture = Conversions.ToString(ListBox2.SelectedItem);
             BackgroundImage?.Dispose();
-            if ((colour2 ?? "") == "a")
+            if ((picture ?? "") == "a")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.a;
             }
-            else if ((colour2 ?? "") == "b")
+            else if ((picture ?? "") == "b")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.b;
             }
-            else if ((colour2 ?? "") == "c")
+            else if ((picture ?? "") == "c")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.c;
             }
-            else if ((colour2 ?? "") == "d")
+            else if ((picture ?? "") == "d")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.d;
             }
-            else if ((colour2 ?? "") == "e")
+            else if ((picture ?? "") == "e")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.e;
             }
-            else if ((colour2 ?? "") == "f")
+            else if ((picture ?? "") == "f")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.f;
             }
-            else if ((colour2 ?? "") == "g")
+            else if ((picture ?? "") == "g")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.g;
             }
-            else if ((colour2 ?? "") == "h")
+            else if ((picture ?? "") == "h")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.h;
             }
-            else if ((colour2 ?? "") == "i")
+            else if ((picture ?? "") == "i")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.i;
             }
-            else if ((colour2 ?? "") == "j")
+            else if ((picture ?? "") == "j")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.j;
             }
             else
             {
-                colour2 = "k";
+                picture = "k";
                 BackgroundImage = Back_colour.My.Resources.Resources.k;
             }
         }
@@ -182,13 +182,13 @@ namespace Back_colour
             }
         }
 
-        private int opacit;
+        private int opacity;
         private void TrackBar1_Scroll(object sender, EventArgs e)
         {
             Label2.Text = Conversions.ToString(TrackBar1.Value);
-            opacit = TrackBar1.Value;
+            opacity = TrackBar1.Value;
             if (CheckBox2.Checked)
-                Opacity = opacit / 10d;
+                Opacity = opacity / 10d;
         }
 
         private void Button3_Click(object sender, EventArgs e)
