@@ -16,32 +16,26 @@ namespace Back_colour
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            {
-                var withBlock = ListBox1.Items;
-                withBlock.Add("Red");
-                withBlock.Add("blue");
-                withBlock.Add("green");
-                withBlock.Add("yellow");
-                withBlock.Add("orange");
-                withBlock.Add("pink");
-                withBlock.Add("brown");
-                withBlock.Add("black");
-            }
+            ListBox1.Items.Add("Red");
+            ListBox1.Items.Add("blue");
+            ListBox1.Items.Add("green");
+            ListBox1.Items.Add("yellow");
+            ListBox1.Items.Add("orange");
+            ListBox1.Items.Add("pink");
+            ListBox1.Items.Add("brown");
+            ListBox1.Items.Add("black");
 
-            {
-                var withBlock = ListBox2.Items;
-                withBlock.Add("a");
-                withBlock.Add("b");
-                withBlock.Add("c");
-                withBlock.Add("d");
-                withBlock.Add("e");
-                withBlock.Add("f");
-                withBlock.Add("g");
-                withBlock.Add("h");
-                withBlock.Add("i");
-                withBlock.Add("j");
-                withBlock.Add("k");
-            }
+            ListBox2.Items.Add("a");
+            ListBox2.Items.Add("b");
+            ListBox2.Items.Add("c");
+            ListBox2.Items.Add("d");
+            ListBox2.Items.Add("e");
+            ListBox2.Items.Add("f");
+            ListBox2.Items.Add("g");
+            ListBox2.Items.Add("h");
+            ListBox2.Items.Add("i");
+            ListBox2.Items.Add("j");
+            ListBox2.Items.Add("k");
         }
 
         private string colour;
