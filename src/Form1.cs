@@ -44,7 +44,7 @@ namespace Back_colour
             colour = TextBox1.Text;
             BackgroundImage?.Dispose();
             BackgroundImage = null;
-            if ((colour ?? "") == "")
+            if (string.IsNullOrEmpty(colour))
             {
                 Interaction.MsgBox("You have written nothing.", MsgBoxStyle.Critical, "What a MORON!?!");
             }
@@ -75,43 +75,43 @@ namespace Back_colour
         {
             picture = Conversions.ToString(ListBox2.SelectedItem);
             BackgroundImage?.Dispose();
-            if ((picture ?? "") == "a")
+            if (picture == "a")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.a;
             }
-            else if ((picture ?? "") == "b")
+            else if (picture == "b")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.b;
             }
-            else if ((picture ?? "") == "c")
+            else if (picture == "c")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.c;
             }
-            else if ((picture ?? "") == "d")
+            else if (picture == "d")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.d;
             }
-            else if ((picture ?? "") == "e")
+            else if (picture == "e")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.e;
             }
-            else if ((picture ?? "") == "f")
+            else if (picture == "f")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.f;
             }
-            else if ((picture ?? "") == "g")
+            else if (picture == "g")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.g;
             }
-            else if ((picture ?? "") == "h")
+            else if (picture == "h")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.h;
             }
-            else if ((picture ?? "") == "i")
+            else if (picture == "i")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.i;
             }
-            else if ((picture ?? "") == "j")
+            else if (picture == "j")
             {
                 BackgroundImage = Back_colour.My.Resources.Resources.j;
             }
