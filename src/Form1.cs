@@ -54,7 +54,7 @@ namespace Back_colour
                 {
                     BackColor = Color.FromName(colour);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Interaction.MsgBox("Sorry can't show it!\r\nYou must have written wrong?", MsgBoxStyle.Critical, "Don't u know colours");
                 }
@@ -191,14 +191,13 @@ namespace Back_colour
             {
                 try
                 {
-                    var image = Image.FromFile(OpenFileDialog1.FileName.ToString());
+                    var image = Image.FromFile(OpenFileDialog1.FileName);
                     BackgroundImage?.Dispose();
                     BackgroundImage = image;
                 }
                 catch (Exception ex)
                 {
-                    var error = ex;
-                    Interaction.MsgBox(error.Message);
+                    Interaction.MsgBox(ex.Message);
                 }
             }
         }
